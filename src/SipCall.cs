@@ -144,11 +144,7 @@ namespace SipProfessionalVoiceCallManager1
                 {
                 }
 
-                lock (this)
-                {
-                    closed = true;
-                    udp.Close();
-                }
+                Close();
             }
             catch (global::System.Exception ex)
             {
@@ -213,10 +209,13 @@ namespace SipProfessionalVoiceCallManager1
                 if (!connected)
                 {
                     connected = true;
-                    report("connected", false);
                     if (stopping)
                     {
                         Send(Request("BYE", remoteTarget, NewBranch(), 2));
+                    }
+                    else
+                    {
+                        report("connected", false);
                     }
                 }
 
@@ -229,13 +228,20 @@ namespace SipProfessionalVoiceCallManager1
         /// </summary>
         private void End(string text)
         {
+            Close();
+            report(text, true);
+        }
+
+        /// <summary>
+        /// Closes the socket; nothing more is sent.
+        /// </summary>
+        private void Close()
+        {
             lock (this)
             {
                 closed = true;
                 udp.Close();
             }
-
-            report(text, true);
         }
 
         /// <summary>
