@@ -94,10 +94,7 @@ namespace SipProfessionalVoiceCallManager1
                 int colon = server.LastIndexOf(':');
                 udp.Connect(server.Substring(0, colon), int.Parse(server.Substring(colon + 1)));
                 local = udp.Client.LocalEndPoint.ToString();
-                lock (this)
-                {
-                    Send(Request("INVITE", requestUri, inviteBranch, 1));
-                }
+                Send(Request("INVITE", requestUri, inviteBranch, 1));
             }
             catch (global::System.Exception ex)
             {
