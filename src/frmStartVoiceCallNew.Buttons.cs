@@ -25,7 +25,7 @@ namespace SipProfessionalVoiceCallManager1
                 // A fresh delegate is built from the method group on every set. Delegate equality
                 // compares target and method, so this one still removes the handler an earlier set
                 // attached.
-                global::System.EventHandler value2 = cmdstop7_Click;
+                global::System.EventHandler handler = cmdstop7_Click;
                 // The detach must run before the field is overwritten, because afterwards the old
                 // Button can no longer be reached here. Without it the discarded Button would keep
                 // raising cmdstop7_Click.
@@ -33,7 +33,7 @@ namespace SipProfessionalVoiceCallManager1
                 {
                     // Assigning the same Button twice removes and then re-adds the handler. That
                     // leaves exactly one subscription, so one click never runs the handler twice.
-                    _cmdstop7.Click -= value2;
+                    _cmdstop7.Click -= handler;
                 }
 
                 // Null is accepted. The old Button is detached, the field becomes null, and the
@@ -43,7 +43,7 @@ namespace SipProfessionalVoiceCallManager1
                 // throw NullReferenceException.
                 if (_cmdstop7 != null)
                 {
-                    _cmdstop7.Click += value2;
+                    _cmdstop7.Click += handler;
                 }
             }
         }
@@ -64,16 +64,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart7_Click;
+                global::System.EventHandler handler = cmdstart7_Click;
                 if (_cmdstart7 != null)
                 {
-                    _cmdstart7.Click -= value2;
+                    _cmdstart7.Click -= handler;
                 }
 
                 _cmdstart7 = value;
                 if (_cmdstart7 != null)
                 {
-                    _cmdstart7.Click += value2;
+                    _cmdstart7.Click += handler;
                 }
             }
         }
@@ -92,16 +92,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop3_Click;
+                global::System.EventHandler handler = cmdstop3_Click;
                 if (_cmdstop3 != null)
                 {
-                    _cmdstop3.Click -= value2;
+                    _cmdstop3.Click -= handler;
                 }
 
                 _cmdstop3 = value;
                 if (_cmdstop3 != null)
                 {
-                    _cmdstop3.Click += value2;
+                    _cmdstop3.Click += handler;
                 }
             }
         }
@@ -120,16 +120,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart3_Click;
+                global::System.EventHandler handler = cmdstart3_Click;
                 if (_cmdstart3 != null)
                 {
-                    _cmdstart3.Click -= value2;
+                    _cmdstart3.Click -= handler;
                 }
 
                 _cmdstart3 = value;
                 if (_cmdstart3 != null)
                 {
-                    _cmdstart3.Click += value2;
+                    _cmdstart3.Click += handler;
                 }
             }
         }
@@ -148,16 +148,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop8_Click;
+                global::System.EventHandler handler = cmdstop8_Click;
                 if (_cmdstop8 != null)
                 {
-                    _cmdstop8.Click -= value2;
+                    _cmdstop8.Click -= handler;
                 }
 
                 _cmdstop8 = value;
                 if (_cmdstop8 != null)
                 {
-                    _cmdstop8.Click += value2;
+                    _cmdstop8.Click += handler;
                 }
             }
         }
@@ -176,16 +176,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart8_Click;
+                global::System.EventHandler handler = cmdstart8_Click;
                 if (_cmdstart8 != null)
                 {
-                    _cmdstart8.Click -= value2;
+                    _cmdstart8.Click -= handler;
                 }
 
                 _cmdstart8 = value;
                 if (_cmdstart8 != null)
                 {
-                    _cmdstart8.Click += value2;
+                    _cmdstart8.Click += handler;
                 }
             }
         }
@@ -204,16 +204,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop2_Click;
+                global::System.EventHandler handler = cmdstop2_Click;
                 if (_cmdstop2 != null)
                 {
-                    _cmdstop2.Click -= value2;
+                    _cmdstop2.Click -= handler;
                 }
 
                 _cmdstop2 = value;
                 if (_cmdstop2 != null)
                 {
-                    _cmdstop2.Click += value2;
+                    _cmdstop2.Click += handler;
                 }
             }
         }
@@ -232,16 +232,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart2_Click;
+                global::System.EventHandler handler = cmdstart2_Click;
                 if (_cmdstart2 != null)
                 {
-                    _cmdstart2.Click -= value2;
+                    _cmdstart2.Click -= handler;
                 }
 
                 _cmdstart2 = value;
                 if (_cmdstart2 != null)
                 {
-                    _cmdstart2.Click += value2;
+                    _cmdstart2.Click += handler;
                 }
             }
         }
@@ -260,16 +260,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop11_Click;
+                global::System.EventHandler handler = cmdstop11_Click;
                 if (_cmdstop11 != null)
                 {
-                    _cmdstop11.Click -= value2;
+                    _cmdstop11.Click -= handler;
                 }
 
                 _cmdstop11 = value;
                 if (_cmdstop11 != null)
                 {
-                    _cmdstop11.Click += value2;
+                    _cmdstop11.Click += handler;
                 }
             }
         }
@@ -288,16 +288,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart11_Click;
+                global::System.EventHandler handler = cmdstart11_Click;
                 if (_cmdstart11 != null)
                 {
-                    _cmdstart11.Click -= value2;
+                    _cmdstart11.Click -= handler;
                 }
 
                 _cmdstart11 = value;
                 if (_cmdstart11 != null)
                 {
-                    _cmdstart11.Click += value2;
+                    _cmdstart11.Click += handler;
                 }
             }
         }
@@ -316,16 +316,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop15_Click;
+                global::System.EventHandler handler = cmdstop15_Click;
                 if (_cmdstop15 != null)
                 {
-                    _cmdstop15.Click -= value2;
+                    _cmdstop15.Click -= handler;
                 }
 
                 _cmdstop15 = value;
                 if (_cmdstop15 != null)
                 {
-                    _cmdstop15.Click += value2;
+                    _cmdstop15.Click += handler;
                 }
             }
         }
@@ -344,16 +344,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart15_Click;
+                global::System.EventHandler handler = cmdstart15_Click;
                 if (_cmdstart15 != null)
                 {
-                    _cmdstart15.Click -= value2;
+                    _cmdstart15.Click -= handler;
                 }
 
                 _cmdstart15 = value;
                 if (_cmdstart15 != null)
                 {
-                    _cmdstart15.Click += value2;
+                    _cmdstart15.Click += handler;
                 }
             }
         }
@@ -372,16 +372,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop14_Click;
+                global::System.EventHandler handler = cmdstop14_Click;
                 if (_cmdstop14 != null)
                 {
-                    _cmdstop14.Click -= value2;
+                    _cmdstop14.Click -= handler;
                 }
 
                 _cmdstop14 = value;
                 if (_cmdstop14 != null)
                 {
-                    _cmdstop14.Click += value2;
+                    _cmdstop14.Click += handler;
                 }
             }
         }
@@ -400,16 +400,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart14_Click;
+                global::System.EventHandler handler = cmdstart14_Click;
                 if (_cmdstart14 != null)
                 {
-                    _cmdstart14.Click -= value2;
+                    _cmdstart14.Click -= handler;
                 }
 
                 _cmdstart14 = value;
                 if (_cmdstart14 != null)
                 {
-                    _cmdstart14.Click += value2;
+                    _cmdstart14.Click += handler;
                 }
             }
         }
@@ -429,16 +429,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop16_Click;
+                global::System.EventHandler handler = cmdstop16_Click;
                 if (_cmdstop16 != null)
                 {
-                    _cmdstop16.Click -= value2;
+                    _cmdstop16.Click -= handler;
                 }
 
                 _cmdstop16 = value;
                 if (_cmdstop16 != null)
                 {
-                    _cmdstop16.Click += value2;
+                    _cmdstop16.Click += handler;
                 }
             }
         }
@@ -456,16 +456,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart16_Click;
+                global::System.EventHandler handler = cmdstart16_Click;
                 if (_cmdstart16 != null)
                 {
-                    _cmdstart16.Click -= value2;
+                    _cmdstart16.Click -= handler;
                 }
 
                 _cmdstart16 = value;
                 if (_cmdstart16 != null)
                 {
-                    _cmdstart16.Click += value2;
+                    _cmdstart16.Click += handler;
                 }
             }
         }
@@ -484,16 +484,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop20_Click;
+                global::System.EventHandler handler = cmdstop20_Click;
                 if (_cmdstop20 != null)
                 {
-                    _cmdstop20.Click -= value2;
+                    _cmdstop20.Click -= handler;
                 }
 
                 _cmdstop20 = value;
                 if (_cmdstop20 != null)
                 {
-                    _cmdstop20.Click += value2;
+                    _cmdstop20.Click += handler;
                 }
             }
         }
@@ -511,16 +511,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart20_Click;
+                global::System.EventHandler handler = cmdstart20_Click;
                 if (_cmdstart20 != null)
                 {
-                    _cmdstart20.Click -= value2;
+                    _cmdstart20.Click -= handler;
                 }
 
                 _cmdstart20 = value;
                 if (_cmdstart20 != null)
                 {
-                    _cmdstart20.Click += value2;
+                    _cmdstart20.Click += handler;
                 }
             }
         }
@@ -539,16 +539,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop19_Click;
+                global::System.EventHandler handler = cmdstop19_Click;
                 if (_cmdstop19 != null)
                 {
-                    _cmdstop19.Click -= value2;
+                    _cmdstop19.Click -= handler;
                 }
 
                 _cmdstop19 = value;
                 if (_cmdstop19 != null)
                 {
-                    _cmdstop19.Click += value2;
+                    _cmdstop19.Click += handler;
                 }
             }
         }
@@ -566,16 +566,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart19_Click;
+                global::System.EventHandler handler = cmdstart19_Click;
                 if (_cmdstart19 != null)
                 {
-                    _cmdstart19.Click -= value2;
+                    _cmdstart19.Click -= handler;
                 }
 
                 _cmdstart19 = value;
                 if (_cmdstart19 != null)
                 {
-                    _cmdstart19.Click += value2;
+                    _cmdstart19.Click += handler;
                 }
             }
         }
@@ -593,16 +593,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop17_Click;
+                global::System.EventHandler handler = cmdstop17_Click;
                 if (_cmdstop17 != null)
                 {
-                    _cmdstop17.Click -= value2;
+                    _cmdstop17.Click -= handler;
                 }
 
                 _cmdstop17 = value;
                 if (_cmdstop17 != null)
                 {
-                    _cmdstop17.Click += value2;
+                    _cmdstop17.Click += handler;
                 }
             }
         }
@@ -620,16 +620,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart17_Click;
+                global::System.EventHandler handler = cmdstart17_Click;
                 if (_cmdstart17 != null)
                 {
-                    _cmdstart17.Click -= value2;
+                    _cmdstart17.Click -= handler;
                 }
 
                 _cmdstart17 = value;
                 if (_cmdstart17 != null)
                 {
-                    _cmdstart17.Click += value2;
+                    _cmdstart17.Click += handler;
                 }
             }
         }
@@ -648,16 +648,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop13_Click;
+                global::System.EventHandler handler = cmdstop13_Click;
                 if (_cmdstop13 != null)
                 {
-                    _cmdstop13.Click -= value2;
+                    _cmdstop13.Click -= handler;
                 }
 
                 _cmdstop13 = value;
                 if (_cmdstop13 != null)
                 {
-                    _cmdstop13.Click += value2;
+                    _cmdstop13.Click += handler;
                 }
             }
         }
@@ -675,16 +675,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart13_Click;
+                global::System.EventHandler handler = cmdstart13_Click;
                 if (_cmdstart13 != null)
                 {
-                    _cmdstart13.Click -= value2;
+                    _cmdstart13.Click -= handler;
                 }
 
                 _cmdstart13 = value;
                 if (_cmdstart13 != null)
                 {
-                    _cmdstart13.Click += value2;
+                    _cmdstart13.Click += handler;
                 }
             }
         }
@@ -702,16 +702,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop18_Click;
+                global::System.EventHandler handler = cmdstop18_Click;
                 if (_cmdstop18 != null)
                 {
-                    _cmdstop18.Click -= value2;
+                    _cmdstop18.Click -= handler;
                 }
 
                 _cmdstop18 = value;
                 if (_cmdstop18 != null)
                 {
-                    _cmdstop18.Click += value2;
+                    _cmdstop18.Click += handler;
                 }
             }
         }
@@ -729,16 +729,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart18_Click;
+                global::System.EventHandler handler = cmdstart18_Click;
                 if (_cmdstart18 != null)
                 {
-                    _cmdstart18.Click -= value2;
+                    _cmdstart18.Click -= handler;
                 }
 
                 _cmdstart18 = value;
                 if (_cmdstart18 != null)
                 {
-                    _cmdstart18.Click += value2;
+                    _cmdstart18.Click += handler;
                 }
             }
         }
@@ -756,16 +756,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop12_Click;
+                global::System.EventHandler handler = cmdstop12_Click;
                 if (_cmdstop12 != null)
                 {
-                    _cmdstop12.Click -= value2;
+                    _cmdstop12.Click -= handler;
                 }
 
                 _cmdstop12 = value;
                 if (_cmdstop12 != null)
                 {
-                    _cmdstop12.Click += value2;
+                    _cmdstop12.Click += handler;
                 }
             }
         }
@@ -783,16 +783,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart12_Click;
+                global::System.EventHandler handler = cmdstart12_Click;
                 if (_cmdstart12 != null)
                 {
-                    _cmdstart12.Click -= value2;
+                    _cmdstart12.Click -= handler;
                 }
 
                 _cmdstart12 = value;
                 if (_cmdstart12 != null)
                 {
-                    _cmdstart12.Click += value2;
+                    _cmdstart12.Click += handler;
                 }
             }
         }
@@ -810,16 +810,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop21_Click;
+                global::System.EventHandler handler = cmdstop21_Click;
                 if (_cmdstop21 != null)
                 {
-                    _cmdstop21.Click -= value2;
+                    _cmdstop21.Click -= handler;
                 }
 
                 _cmdstop21 = value;
                 if (_cmdstop21 != null)
                 {
-                    _cmdstop21.Click += value2;
+                    _cmdstop21.Click += handler;
                 }
             }
         }
@@ -837,16 +837,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart21_Click;
+                global::System.EventHandler handler = cmdstart21_Click;
                 if (_cmdstart21 != null)
                 {
-                    _cmdstart21.Click -= value2;
+                    _cmdstart21.Click -= handler;
                 }
 
                 _cmdstart21 = value;
                 if (_cmdstart21 != null)
                 {
-                    _cmdstart21.Click += value2;
+                    _cmdstart21.Click += handler;
                 }
             }
         }
@@ -864,16 +864,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop25_Click;
+                global::System.EventHandler handler = cmdstop25_Click;
                 if (_cmdstop25 != null)
                 {
-                    _cmdstop25.Click -= value2;
+                    _cmdstop25.Click -= handler;
                 }
 
                 _cmdstop25 = value;
                 if (_cmdstop25 != null)
                 {
-                    _cmdstop25.Click += value2;
+                    _cmdstop25.Click += handler;
                 }
             }
         }
@@ -891,16 +891,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart25_Click;
+                global::System.EventHandler handler = cmdstart25_Click;
                 if (_cmdstart25 != null)
                 {
-                    _cmdstart25.Click -= value2;
+                    _cmdstart25.Click -= handler;
                 }
 
                 _cmdstart25 = value;
                 if (_cmdstart25 != null)
                 {
-                    _cmdstart25.Click += value2;
+                    _cmdstart25.Click += handler;
                 }
             }
         }
@@ -918,16 +918,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop24_Click;
+                global::System.EventHandler handler = cmdstop24_Click;
                 if (_cmdstop24 != null)
                 {
-                    _cmdstop24.Click -= value2;
+                    _cmdstop24.Click -= handler;
                 }
 
                 _cmdstop24 = value;
                 if (_cmdstop24 != null)
                 {
-                    _cmdstop24.Click += value2;
+                    _cmdstop24.Click += handler;
                 }
             }
         }
@@ -945,16 +945,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart24_Click;
+                global::System.EventHandler handler = cmdstart24_Click;
                 if (_cmdstart24 != null)
                 {
-                    _cmdstart24.Click -= value2;
+                    _cmdstart24.Click -= handler;
                 }
 
                 _cmdstart24 = value;
                 if (_cmdstart24 != null)
                 {
-                    _cmdstart24.Click += value2;
+                    _cmdstart24.Click += handler;
                 }
             }
         }
@@ -972,16 +972,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop26_Click;
+                global::System.EventHandler handler = cmdstop26_Click;
                 if (_cmdstop26 != null)
                 {
-                    _cmdstop26.Click -= value2;
+                    _cmdstop26.Click -= handler;
                 }
 
                 _cmdstop26 = value;
                 if (_cmdstop26 != null)
                 {
-                    _cmdstop26.Click += value2;
+                    _cmdstop26.Click += handler;
                 }
             }
         }
@@ -999,16 +999,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart26_Click;
+                global::System.EventHandler handler = cmdstart26_Click;
                 if (_cmdstart26 != null)
                 {
-                    _cmdstart26.Click -= value2;
+                    _cmdstart26.Click -= handler;
                 }
 
                 _cmdstart26 = value;
                 if (_cmdstart26 != null)
                 {
-                    _cmdstart26.Click += value2;
+                    _cmdstart26.Click += handler;
                 }
             }
         }
@@ -1026,16 +1026,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop30_Click;
+                global::System.EventHandler handler = cmdstop30_Click;
                 if (_cmdstop30 != null)
                 {
-                    _cmdstop30.Click -= value2;
+                    _cmdstop30.Click -= handler;
                 }
 
                 _cmdstop30 = value;
                 if (_cmdstop30 != null)
                 {
-                    _cmdstop30.Click += value2;
+                    _cmdstop30.Click += handler;
                 }
             }
         }
@@ -1053,16 +1053,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart30_Click;
+                global::System.EventHandler handler = cmdstart30_Click;
                 if (_cmdstart30 != null)
                 {
-                    _cmdstart30.Click -= value2;
+                    _cmdstart30.Click -= handler;
                 }
 
                 _cmdstart30 = value;
                 if (_cmdstart30 != null)
                 {
-                    _cmdstart30.Click += value2;
+                    _cmdstart30.Click += handler;
                 }
             }
         }
@@ -1080,16 +1080,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop27_Click;
+                global::System.EventHandler handler = cmdstop27_Click;
                 if (_cmdstop27 != null)
                 {
-                    _cmdstop27.Click -= value2;
+                    _cmdstop27.Click -= handler;
                 }
 
                 _cmdstop27 = value;
                 if (_cmdstop27 != null)
                 {
-                    _cmdstop27.Click += value2;
+                    _cmdstop27.Click += handler;
                 }
             }
         }
@@ -1107,16 +1107,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart27_Click;
+                global::System.EventHandler handler = cmdstart27_Click;
                 if (_cmdstart27 != null)
                 {
-                    _cmdstart27.Click -= value2;
+                    _cmdstart27.Click -= handler;
                 }
 
                 _cmdstart27 = value;
                 if (_cmdstart27 != null)
                 {
-                    _cmdstart27.Click += value2;
+                    _cmdstart27.Click += handler;
                 }
             }
         }
@@ -1134,16 +1134,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop23_Click;
+                global::System.EventHandler handler = cmdstop23_Click;
                 if (_cmdstop23 != null)
                 {
-                    _cmdstop23.Click -= value2;
+                    _cmdstop23.Click -= handler;
                 }
 
                 _cmdstop23 = value;
                 if (_cmdstop23 != null)
                 {
-                    _cmdstop23.Click += value2;
+                    _cmdstop23.Click += handler;
                 }
             }
         }
@@ -1161,16 +1161,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart23_Click;
+                global::System.EventHandler handler = cmdstart23_Click;
                 if (_cmdstart23 != null)
                 {
-                    _cmdstart23.Click -= value2;
+                    _cmdstart23.Click -= handler;
                 }
 
                 _cmdstart23 = value;
                 if (_cmdstart23 != null)
                 {
-                    _cmdstart23.Click += value2;
+                    _cmdstart23.Click += handler;
                 }
             }
         }
@@ -1188,16 +1188,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop28_Click;
+                global::System.EventHandler handler = cmdstop28_Click;
                 if (_cmdstop28 != null)
                 {
-                    _cmdstop28.Click -= value2;
+                    _cmdstop28.Click -= handler;
                 }
 
                 _cmdstop28 = value;
                 if (_cmdstop28 != null)
                 {
-                    _cmdstop28.Click += value2;
+                    _cmdstop28.Click += handler;
                 }
             }
         }
@@ -1215,16 +1215,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart28_Click;
+                global::System.EventHandler handler = cmdstart28_Click;
                 if (_cmdstart28 != null)
                 {
-                    _cmdstart28.Click -= value2;
+                    _cmdstart28.Click -= handler;
                 }
 
                 _cmdstart28 = value;
                 if (_cmdstart28 != null)
                 {
-                    _cmdstart28.Click += value2;
+                    _cmdstart28.Click += handler;
                 }
             }
         }
@@ -1242,16 +1242,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop22_Click;
+                global::System.EventHandler handler = cmdstop22_Click;
                 if (_cmdstop22 != null)
                 {
-                    _cmdstop22.Click -= value2;
+                    _cmdstop22.Click -= handler;
                 }
 
                 _cmdstop22 = value;
                 if (_cmdstop22 != null)
                 {
-                    _cmdstop22.Click += value2;
+                    _cmdstop22.Click += handler;
                 }
             }
         }
@@ -1269,16 +1269,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart22_Click;
+                global::System.EventHandler handler = cmdstart22_Click;
                 if (_cmdstart22 != null)
                 {
-                    _cmdstart22.Click -= value2;
+                    _cmdstart22.Click -= handler;
                 }
 
                 _cmdstart22 = value;
                 if (_cmdstart22 != null)
                 {
-                    _cmdstart22.Click += value2;
+                    _cmdstart22.Click += handler;
                 }
             }
         }
@@ -1296,16 +1296,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop29_Click;
+                global::System.EventHandler handler = cmdstop29_Click;
                 if (_cmdstop29 != null)
                 {
-                    _cmdstop29.Click -= value2;
+                    _cmdstop29.Click -= handler;
                 }
 
                 _cmdstop29 = value;
                 if (_cmdstop29 != null)
                 {
-                    _cmdstop29.Click += value2;
+                    _cmdstop29.Click += handler;
                 }
             }
         }
@@ -1323,16 +1323,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart29_Click;
+                global::System.EventHandler handler = cmdstart29_Click;
                 if (_cmdstart29 != null)
                 {
-                    _cmdstart29.Click -= value2;
+                    _cmdstart29.Click -= handler;
                 }
 
                 _cmdstart29 = value;
                 if (_cmdstart29 != null)
                 {
-                    _cmdstart29.Click += value2;
+                    _cmdstart29.Click += handler;
                 }
             }
         }
@@ -1350,16 +1350,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop31_Click;
+                global::System.EventHandler handler = cmdstop31_Click;
                 if (_cmdstop31 != null)
                 {
-                    _cmdstop31.Click -= value2;
+                    _cmdstop31.Click -= handler;
                 }
 
                 _cmdstop31 = value;
                 if (_cmdstop31 != null)
                 {
-                    _cmdstop31.Click += value2;
+                    _cmdstop31.Click += handler;
                 }
             }
         }
@@ -1377,16 +1377,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart31_Click;
+                global::System.EventHandler handler = cmdstart31_Click;
                 if (_cmdstart31 != null)
                 {
-                    _cmdstart31.Click -= value2;
+                    _cmdstart31.Click -= handler;
                 }
 
                 _cmdstart31 = value;
                 if (_cmdstart31 != null)
                 {
-                    _cmdstart31.Click += value2;
+                    _cmdstart31.Click += handler;
                 }
             }
         }
@@ -1404,16 +1404,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstop32_Click;
+                global::System.EventHandler handler = cmdstop32_Click;
                 if (_cmdstop32 != null)
                 {
-                    _cmdstop32.Click -= value2;
+                    _cmdstop32.Click -= handler;
                 }
 
                 _cmdstop32 = value;
                 if (_cmdstop32 != null)
                 {
-                    _cmdstop32.Click += value2;
+                    _cmdstop32.Click += handler;
                 }
             }
         }
@@ -1432,16 +1432,16 @@ namespace SipProfessionalVoiceCallManager1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = cmdstart32_Click;
+                global::System.EventHandler handler = cmdstart32_Click;
                 if (_cmdstart32 != null)
                 {
-                    _cmdstart32.Click -= value2;
+                    _cmdstart32.Click -= handler;
                 }
 
                 _cmdstart32 = value;
                 if (_cmdstart32 != null)
                 {
-                    _cmdstart32.Click += value2;
+                    _cmdstart32.Click += handler;
                 }
             }
         }
